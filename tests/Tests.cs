@@ -40,6 +40,7 @@ namespace vbNamespaces.Tests
 			finally
 			{
 				Process.Start("kill", start.Id.ToString()).WaitForExit();
+				start.WaitForExit();
 			}
 		}
 	}
