@@ -6,13 +6,9 @@ namespace vbNamespaces.Utils
 	{
 		public static string Sort(string strText, bool bAlphaOrder = true)
 		{
-			string[] strArray;
-			char[] c;
-			string result = strText;
-			c = new[] {' '};
 			// Splitting on one space keeps empty entries for runs of spaces. A null strText throws
 			// here.
-			strArray = result.Split(c);
+			string[] strArray = strText.Split(' ');
 			// Culture-sensitive default comparison, so ordering follows the current culture.
 			System.Array.Sort(strArray);
 			if (bAlphaOrder == false)
